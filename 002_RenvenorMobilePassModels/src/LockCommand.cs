@@ -1,0 +1,11 @@
+namespace Renvenor.MobilePass.Models
+{
+    /// <summary>
+    /// Action sent to a door.
+    /// </summary>
+    public enum LockCommand
+    {
+        Lock,
+        Unlock
+    }
+}
