@@ -83,6 +83,7 @@ namespace Renvenor.MobilePass
             secureUserPreferencesLocalDataService = secureUserPreferencesLocalData;
             unsecureUserPreferenceLocalDataService = unsecureUserPreferenceLocalData;
             localDataService = localData;
+            service = new Service(SmartServiceContext.Current, firebaseAnalytics);
             SmartServiceContext.Current.SmartService.Options.EncryptionService = encryption;
         }
 

@@ -34,7 +34,7 @@ namespace Renvenor.MobilePass
                 var response = await this.smartServiceContext.Door.GetMacAsync(cancellationToken);
 
                 responseObject.Data = response;
-                responseObject.Result = RequestResult.Success;
+                responseObject.Result = RequestResult.RequestSent;
 
                 return responseObject;
             }
@@ -46,7 +46,7 @@ namespace Renvenor.MobilePass
                 }
                 else
                 {
-                    responseObject.Result = RequestResult.MobilePassServerError;
+                    responseObject.Result = RequestResult.RequestRejected;
                 }
 
                 return responseObject;
@@ -68,7 +68,7 @@ namespace Renvenor.MobilePass
                 }
                 
                 responseObject.Data = response;
-                responseObject.Result = RequestResult.Success;
+                responseObject.Result = RequestResult.RequestSent;
 
                 return responseObject;
             }
@@ -80,7 +80,7 @@ namespace Renvenor.MobilePass
                 }
                 else
                 {
-                    responseObject.Result = RequestResult.MobilePassServerError;
+                    responseObject.Result = RequestResult.RequestRejected;
                 }
 
                 return responseObject;
@@ -116,7 +116,7 @@ namespace Renvenor.MobilePass
 
                 firebaseAnalyticsService?.DoorOpened(siteName, doorName);
 
-                return RequestResult.Success;
+                return RequestResult.RequestSent;
             }
             catch (Exception ex)
             {
@@ -127,7 +127,7 @@ namespace Renvenor.MobilePass
                     return this.TestNetwork(PingGoogle);
                 }
 
-                return RequestResult.MobilePassServerError;
+                return RequestResult.RequestRejected;
             }
         }
 
@@ -135,10 +135,10 @@ namespace Renvenor.MobilePass
         {
             if (PingGoogle())
             {
-                return RequestResult.StarLinkServiceError;
+                return RequestResult.VerifyCommunication;
             }
 
-            return RequestResult.AppNoNetworkError;
+            return RequestResult.VerifyNetwork;
         }
 
         public bool ParseUrlParameter(string decryptedParameter, out ParsedUrlParameters parameters, out List<string> logs)
@@ -178,7 +178,7 @@ namespace Renvenor.MobilePass
                     Reference = parts[1],
                     Password = parts[2],
                     Uri = parts[3],
-                    DoorType = DoorType.SmartLink
+                    DoorType = DoorType.Entrapass
                 };
 
                 return true;
