@@ -588,7 +588,7 @@ namespace Com.Priverix.Sdk {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.priverix.sdk']/class[@name='InternalPriveRix']/constructor[@name='InternalPriveRix' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public InternalPriveRix ()
+		public unsafe InternalPriveRix ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";

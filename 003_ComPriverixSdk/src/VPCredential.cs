@@ -70,7 +70,7 @@ namespace Com.Priverix.Sdk
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.priverix.sdk']/class[@name='VPCredential']/constructor[@name='VPCredential' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public VPCredential () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe VPCredential () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A managed subclass may already have a Java peer once the base constructor has run;
 			// creating a second one here would orphan the first.
