@@ -34,7 +34,7 @@ namespace Com.Priverix.Sdk
 			BT_STR_UNLOCK_SUCCESS = "Reader successfully unlocked.", BT_STR_INVALID_UNLOCK_EXPIRED_KEY = "Unable to unlock reader. Key is already expired.",
 			BT_STR_READER_NOT_FOUND = "We could not detect this reader. It is out of range or not advertising.", BT_STR_CONNECTION_FINISHED = "Bluetooth connection finished.",
 			VERSION_NAME = "2.0.8";
-		const string Sdk = "com/priverix/sdk/", UserType = "(Lcom/priverix/sdk/VPUser;", Error = ")Lcom/priverix/sdk/VPError;";
+		const string Sdk = "com/priverix/sdk/", UserType = ".(Lcom/priverix/sdk/VPUser;", Error = ")Lcom/priverix/sdk/VPError;";
 		static readonly string[] UserFields = { "first", "last", "country", "phone", "password", "bluetooth", "sms" };
 
 		static JsonNode data;
