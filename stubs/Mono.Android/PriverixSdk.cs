@@ -87,12 +87,14 @@ namespace Com.Priverix.Sdk
 			return Jvm.Class (Sdk + "LanraVia").Statics ["RET_SDK_SUCCESS"];
 		}
 
-		static void Set (JavaObject o, object[] keys, object[] values)
+		/// <summary>Sets the fields that the keys (a JSONArray) name to the values (another).</summary>
+		static object Set (JavaObject o, object[] args)
 		{
-			var k = (IList) ((JavaObject) keys [0]).Value;
-			var v = (IList) ((JavaObject) values [0]).Value;
+			var k = (IList) ((JavaObject) args [0]).Value;
+			var v = (IList) ((JavaObject) args [1]).Value;
 			for (int i = 0; i < k.Count; i++)
 				o.Fields [(string) k [i]] = v [i];
+			return null;
 		}
 
 		public static void Define (JavaClass c)
@@ -154,12 +156,9 @@ namespace Com.Priverix.Sdk
 						credential.Fields [f.Key == "cardNum" ? "cardNumber" : f.Key] = f.Value;
 					return credential;
 				};
-				m ["setPinValues.(Lorg/json/JSONArray;Lorg/json/JSONArray;)V"] = (self, a) => { Set (self, a, a.Skip (1).ToArray ()); return null; };
-				m ["setSiteValues.(Lorg/json/JSONArray;Lorg/json/JSONArray;)V"] = (self, a) => { Set (self, a, a.Skip (1).ToArray ()); return null; };
-				m ["setRootValues.(Lorg/json/JSONArray;Lorg/json/JSONArray;J)V"] = (self, a) => {
-					Set (self, a, a.Skip (1).ToArray ());
-					return self.Fields ["credentialTime"] = a [2];
-				};
+				m ["setPinValues.(Lorg/json/JSONArray;Lorg/json/JSONArray;)V"] = Set;
+				m ["setSiteValues.(Lorg/json/JSONArray;Lorg/json/JSONArray;)V"] = Set;
+				m ["setRootValues.(Lorg/json/JSONArray;Lorg/json/JSONArray;J)V"] = (self, a) => Set (self, a) ?? (self.Fields ["credentialTime"] = a [2]);
 				break;
 			case "DeviceLog":
 				m ["<init>.()V"] = (self, a) => null;
