@@ -311,9 +311,10 @@ namespace Java.Interop
 
 	public static class TypeManager
 	{
-		static readonly List<string> packages = new List<string> ();
-
-		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups) => TypeManager.packages.AddRange (packages);
+		/// <summary>This runtime finds types by their Register attributes, so there is nothing to add.</summary>
+		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
+		{
+		}
 
 		/// <summary>Each mapping reads "java/type:Managed.Type, Assembly".</summary>
 		public static string LookupTypeMapping (string[] mappings, string javaType)
