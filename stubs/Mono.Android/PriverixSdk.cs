@@ -56,6 +56,14 @@ namespace Com.Priverix.Sdk
 
 		static JavaObject ApiAnswer (int code, bool success) => VPError (code, success ? SDK_STR_SUCCESS : SDK_STR_FAILURE, success);
 
+		/// <summary>Copies every field of one object to another, the one field named <paramref name="from"/> as <paramref name="to"/>.</summary>
+		static JavaObject Copy (JavaObject source, JavaObject target, string from = null, string to = null)
+		{
+			foreach (var f in source.Fields)
+				target.Fields [f.Key == from ? to : f.Key] = f.Value;
+			return target;
+		}
+
 		static bool Has (JavaObject o, params string[] fields) => o != null && fields.All (f => !string.IsNullOrEmpty (o.Get<string> (f)));
 
 		static JsonObject Account (JavaObject user) => Data ["accounts"].AsArray ().FirstOrDefault (a => (string) a ["phone"] == user?.Get<string> ("phone"))?.AsObject ();
@@ -122,11 +130,7 @@ namespace Com.Priverix.Sdk
 				break;
 			case "VPUser":
 				m ["<init>.()V"] = (self, a) => null;
-				m ["<init>.(Lcom/priverix/sdk/VPUser;)V"] = (self, a) => {
-					foreach (var f in ((JavaObject) a [0]).Fields)
-						self.Fields [f.Key] = f.Value;
-					return null;
-				};
+				m ["<init>.(Lcom/priverix/sdk/VPUser;)V"] = (self, a) => Copy ((JavaObject) a [0], self);
 				m ["<init>.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;ILjava/lang/String;)V"] = (self, a) => {
 					for (int i = 0; i < UserFields.Length; i++)
 						self.Fields [UserFields [i]] = a [i];
@@ -150,12 +154,7 @@ namespace Com.Priverix.Sdk
 				break;
 			case "InternalPriveRix":
 				m ["<init>.()V"] = (self, a) => null;
-				m ["getCredential.()Lcom/priverix/sdk/VPCredential;"] = (self, a) => {
-					var credential = New (Sdk + "VPCredential");
-					foreach (var f in self.Fields)
-						credential.Fields [f.Key == "cardNum" ? "cardNumber" : f.Key] = f.Value;
-					return credential;
-				};
+				m ["getCredential.()Lcom/priverix/sdk/VPCredential;"] = (self, a) => Copy (self, New (Sdk + "VPCredential"), "cardNum", "cardNumber");
 				m ["setPinValues.(Lorg/json/JSONArray;Lorg/json/JSONArray;)V"] = Set;
 				m ["setSiteValues.(Lorg/json/JSONArray;Lorg/json/JSONArray;)V"] = Set;
 				m ["setRootValues.(Lorg/json/JSONArray;Lorg/json/JSONArray;J)V"] = (self, a) => Set (self, a) ?? (self.Fields ["credentialTime"] = a [2]);
@@ -170,12 +169,7 @@ namespace Com.Priverix.Sdk
 					m [$"get{name}.(){type}"] = (self, a) => self.Fields.GetValueOrDefault (field) ?? (field == "phoneTime" ? 0L : null);
 					m [$"set{name}.({type})Lcom/priverix/sdk/DeviceLog;"] = (self, a) => { self.Fields [field] = a [0]; return self; };
 				}
-				m ["createDeviceLog.()Lcom/priverix/sdk/DeviceLog;"] = (self, a) => {
-					var copy = New (Sdk + "DeviceLog");
-					foreach (var f in self.Fields)
-						copy.Fields [f.Key] = f.Value;
-					return copy;
-				};
+				m ["createDeviceLog.()Lcom/priverix/sdk/DeviceLog;"] = (self, a) => Copy (self, New (Sdk + "DeviceLog"));
 				break;
 			case "VPBleManager":
 				m ["getInstance.()Lcom/priverix/sdk/VPBleManager;"] = (self, a) => c.Statics.GetValueOrDefault ("instance") ?? (c.Statics ["instance"] = m ["<init>.()V"] (New (c.Name), a));
@@ -338,12 +332,7 @@ namespace Com.Priverix.Sdk
 				}
 				return true;
 			};
-			m ["getPriveRix.(Lcom/priverix/sdk/VPCredential;)Lcom/priverix/sdk/InternalPriveRix;"] = (self, a) => {
-				var priveRix = New (Sdk + "InternalPriveRix");
-				foreach (var f in ((JavaObject) a [0]).Fields)
-					priveRix.Fields [f.Key == "cardNumber" ? "cardNum" : f.Key] = f.Value;
-				return priveRix;
-			};
+			m ["getPriveRix.(Lcom/priverix/sdk/VPCredential;)Lcom/priverix/sdk/InternalPriveRix;"] = (self, a) => Copy ((JavaObject) a [0], New (Sdk + "InternalPriveRix"), "cardNumber", "cardNum");
 			m ["getAdvertisementId.(Lcom/priverix/sdk/VPCredential;Ljava/lang/String;)Ljava/lang/String;"] = (self, a) => {
 				var credential = (JavaObject) a [0];
 				var hash = SHA256.HashData (Encoding.UTF8.GetBytes ($"{credential.Get<string> ("reader")}:{credential.Get<string> ("identifier")}:{a [1]}"));

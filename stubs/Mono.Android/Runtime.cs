@@ -130,7 +130,7 @@ namespace Android.Runtime
 	/// <summary>Handles name Java objects for good here, so there is no local reference to free.</summary>
 	public static class JNIEnv
 	{
-		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : Jvm.New ("java/lang/String", text).Handle;
+		public static IntPtr NewString (string text) => Jvm.Wrap (text);
 
 		public static string GetString (IntPtr handle, JniHandleOwnership transfer) => (string) Jvm.Get (handle)?.Value;
 
