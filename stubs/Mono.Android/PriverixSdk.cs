@@ -1,8 +1,8 @@
 // Stand-in for the Java side of com.priverix.sdk: the SDK's .aar, its cloud and its BLE readers,
 // none of which are on this machine. Each behaviour computes its answer from its arguments and
 // the data file priverix.json beside it (the accounts by phone with their credentials by site, the
-// readers in range, the access codes, whether the phone is connected); PRIVERIX_DATA names another
-// file, read again by each new LanraVia.
+// readers in range, the access codes, whether the phone is connected and sets its time
+// automatically); PRIVERIX_DATA names another file, read again by each new LanraVia.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -31,7 +31,8 @@ namespace Com.Priverix.Sdk
 			SDK_STR_INVALID_USER = "You must authenticate a user first.", SDK_STR_INVALID_BT_MODE = "Not a valid bluetooth mode.",
 			SDK_STR_NO_CONNECTION = "We are unable to connect to the server. Please verify your data or Wi-Fi connection.",
 			SDK_STR_READERS_FOUND = "We have detected PriveRix readers in range.", SDK_STR_NO_PRIVERIX_FOUND = "No VIZpins for the device you specified, call getCredentials.",
-			BT_STR_UNLOCK_SUCCESS = "Reader successfully unlocked.", BT_STR_INVALID_UNLOCK_EXPIRED_KEY = "Unable to unlock reader. Key is already expired.",
+			BT_STR_UNLOCK_SUCCESS = "Reader successfully unlocked.",
+			BT_STR_INVALID_UNLOCK = "We could not unlock this reader. You have a bad credential or configuration issue.", BT_STR_INVALID_UNLOCK_EXPIRED_KEY = "Unable to unlock reader. Key is already expired.",
 			BT_STR_READER_NOT_FOUND = "We could not detect this reader. It is out of range or not advertising.", BT_STR_CONNECTION_FINISHED = "Bluetooth connection finished.",
 			VERSION_NAME = "2.0.8";
 		const string Sdk = "com/priverix/sdk/", UserType = ".(Lcom/priverix/sdk/VPUser;", Error = ")Lcom/priverix/sdk/VPError;";
@@ -68,11 +69,15 @@ namespace Com.Priverix.Sdk
 
 		static JsonObject Account (JavaObject user) => Data ["accounts"].AsArray ().FirstOrDefault (a => (string) a ["phone"] == user?.Get<string> ("phone"))?.AsObject ();
 
+		/// <summary>A JSON value as Java keeps it: numbers as long, booleans as boolean, null as null, the rest as strings.</summary>
+		static object FromJson (JsonNode v) =>
+			v?.GetValueKind () switch { JsonValueKind.Number => (long) v, JsonValueKind.True or JsonValueKind.False => (bool) v, null => null, _ => (object) (string) v };
+
 		static JavaObject FromJson (string javaClass, JsonObject json)
 		{
 			var o = New (javaClass);
 			foreach (var p in json)
-				o.Fields [p.Key] = p.Value.GetValueKind () == JsonValueKind.Number ? (long) p.Value : (object) (string) p.Value;
+				o.Fields [p.Key] = FromJson (p.Value);
 			return o;
 		}
 
@@ -219,9 +224,7 @@ namespace Com.Priverix.Sdk
 				DefineLanraVia (c, m);
 				break;
 			case "org/json/JSONArray":
-				m ["<init>.(Ljava/lang/String;)V"] = (self, a) => self.Value = JsonNode.Parse ((string) a [0]).AsArray ()
-					.Select (v => v?.GetValueKind () switch { JsonValueKind.Number => (long) v, JsonValueKind.True or JsonValueKind.False => (bool) v, null => null, _ => (object) (string) v })
-					.ToList ();
+				m ["<init>.(Ljava/lang/String;)V"] = (self, a) => self.Value = JsonNode.Parse ((string) a [0]).AsArray ().Select (FromJson).ToList ();
 				break;
 			}
 		}
@@ -296,7 +299,8 @@ namespace Com.Priverix.Sdk
 			m ["unlockReader.(Lcom/priverix/sdk/VPCredential;Lcom/priverix/sdk/IUnlockReaderCallback;" + Error] = (self, a) => Call (self, a [1], a [0] != null, true, () => {
 				var credential = (JavaObject) a [0];
 				var inRange = Readers.Any (r => (string) r ["serial_number"] == credential.Get<string> ("reader"));
-				var error = Status (credential, Now) != ACTIVE ? VPError (BT_INVALID_UNLOCK, BT_STR_INVALID_UNLOCK_EXPIRED_KEY, false)
+				var status = Status (credential, Now);
+				var error = status != ACTIVE ? VPError (BT_INVALID_UNLOCK, status == EXPIRED ? BT_STR_INVALID_UNLOCK_EXPIRED_KEY : BT_STR_INVALID_UNLOCK, false)
 					: !inRange ? VPError (BT_READER_NOT_FOUND, BT_STR_READER_NOT_FOUND, false)
 					: (JavaObject) c.Statics ["RET_BT_SUCCESS"];
 				Answer (a [1], "onUnlockReader", "(Lcom/priverix/sdk/VPError;Lcom/priverix/sdk/VPCredential;)V", error, credential);
@@ -314,9 +318,9 @@ namespace Com.Priverix.Sdk
 			m ["checkConnectionType.()Ljava/lang/String;"] = (self, a) => (bool) Data ["connected"] ? (string) Data ["connectionType"] : "NONE";
 			m ["getDeviceId.()Ljava/lang/String;"] = (self, a) => (string) Data ["deviceId"];
 			m ["getServerTime.()J"] = (self, a) => Now;
-			m ["getmServerTime.()J"] = (self, a) => Now;
+			m ["getmServerTime.()J"] = (self, a) => c.Statics.GetValueOrDefault ("mServerTime") ?? Now;
 			m ["getCredentialTime.()J"] = (self, a) => self.Get<long> ("credentialTime");
-			m ["getAutoTimeEnabled.()I"] = (self, a) => 1;
+			m ["getAutoTimeEnabled.()I"] = (self, a) => (int) Data ["autoTimeEnabled"];
 			m ["isUpdatePriveRixSchedule.()Z"] = (self, a) => Now - self.Get<long> ("credentialTime") > 24 * 3600;
 			m ["isUpdateReminderDenied.()Z"] = (self, a) => self.Get<bool> ("updateReminderDenied");
 			m ["userDeniedUpdateReminder.()V"] = (self, a) => self.Fields ["updateReminderDenied"] = true;

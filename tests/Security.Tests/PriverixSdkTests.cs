@@ -154,6 +154,7 @@ namespace Security.Tests
 
 			Assert.Equal (new [] { "Head Office", "Warehouse" }, callbacks.Credentials.Keys);
 			Assert.Equal (new [] { "Lobby", "Roof Hatch" }, callbacks.Credentials ["Head Office"].Select (c => c.Name));
+			Assert.Equal (new [] { true, false }, callbacks.Credentials ["Head Office"].Select (c => c.MultipleSchedule));
 			Assert.Equal (("CR-3", "PRX-1002", 1704067200L), (callbacks.Credentials ["Warehouse"] [0].Identifier, callbacks.Credentials ["Warehouse"] [0].Reader, callbacks.Credentials ["Warehouse"] [0].Endtime));
 			Assert.InRange (sdk.CredentialTime, sdk.ServerTime - 5, sdk.ServerTime);
 			Assert.False (sdk.IsUpdatePriveRixSchedule);
