@@ -157,11 +157,13 @@ namespace Renvenor.MobilePass
             }
             var parts = decryptedParameter.Split(new[] { "|||" }, StringSplitOptions.None);
 
+#if DEBUG
             if (parts.Count() == 1 && parts[0] == "debug")
             {
                 // this is debug mode, set default parameters
                 parts = new[] {"DebugMode", "2882720531754", "<DEBUG_PASSWORD>", "http://203.0.113.10:8801/SmartService"};
             }
+#endif
             
             if (parts.Count() == 4)
             {

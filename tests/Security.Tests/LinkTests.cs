@@ -32,11 +32,18 @@ namespace Security.Tests
         }
 
         [Fact]
-        public void DebugGivesTheDefaultSystem()
+        public void DebugGivesTheDefaultSystemOnlyInADebugBuild()
         {
+#if DEBUG
             Assert.True(service.ParseUrlParameter("debug", out var p, out _));
 
             Assert.Equal(("DebugMode", "2882720531754", DoorType.Entrapass), (p.Name, p.Reference, p.DoorType));
+#else
+            Assert.False(service.ParseUrlParameter("debug", out var p, out var logs));
+
+            Assert.Null(p);
+            Assert.Equal("Invalid URL", Assert.Single(logs));
+#endif
         }
 
         [Fact]
