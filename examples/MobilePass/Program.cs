@@ -1,5 +1,5 @@
-// Plays the app around part 001: its own console analytics and in-memory stores, an activation
-// link to a running SmartService (the stand-in in stubs/SmartService), then the door jobs.
+// Plays the app around Renvenor.MobilePass: its own console analytics and in-memory stores, an activation
+// link to a running SmartService (the stand-in in stubs/SmartService), then the sites, doors, unlocks and alarm.
 // Usage: dotnet run --project examples/MobilePass -- http://127.0.0.1:5080/SmartService
 using System;
 using System.Collections.Generic;

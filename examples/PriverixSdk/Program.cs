@@ -1,4 +1,4 @@
-// Plays the app around part 003 on the stand-in of the Android runtime and of the SDK's Java side
+// Plays the app around Com.Priverix.Sdk on the stand-in of the Android runtime and of the SDK's Java side
 // (stubs/Mono.Android, with its data file priverix.json); each callback prints what it receives.
 // Usage: dotnet run --project examples/PriverixSdk
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the Mono.Android runtime types that part 003 calls: only those types and members,
+// Stand-in for the Mono.Android runtime types that Com.Priverix.Sdk calls: only those types and members,
 // in the namespaces it calls them from. Each one works on the in-memory JVM of Jvm.cs.
 using System;
 using System.Collections;
