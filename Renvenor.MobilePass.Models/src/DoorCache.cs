@@ -13,7 +13,7 @@ namespace Renvenor.MobilePass.Models
         public ApiSystem System { get; set; }
         public string DoorId { get; set; }
         public string SerialNumber { get; set; }
-        public Entrapass.Models.TwoFaEnum? TwoFA { get; set; }
+        public TwoFaEnum? TwoFA { get; set; }
         public string DoorName { get; set; }
         public string SiteName { get; set; }
         public bool IsFavorite { get; set; }

@@ -58,9 +58,9 @@ namespace Renvenor.MobilePass
 
         public static void UsingLocationService(this IFirebaseAnalyticsService service, string siteName, bool isUsing)
         {
-            var onFarGround = isUsing ? "Yes" : "No";
+            var yesOrNo = isUsing ? "Yes" : "No";
 
-            service.LogEvent("UsingLocationService", "UsingLocationService", siteName + "_" + onFarGround);
+            service.LogEvent("UsingLocationService", "UsingLocationService", siteName + "_" + yesOrNo);
         }
 
         public static void SiteIsNearby(this IFirebaseAnalyticsService service, string siteName)

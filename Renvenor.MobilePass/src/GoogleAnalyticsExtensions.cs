@@ -37,9 +37,9 @@ namespace Renvenor.MobilePass
 
         public static void UsingLocationService(this IGoogleAnalytics service, string siteName, bool isUsing)
         {
-            var onFarGround = isUsing ? "Yes" : "No";
+            var yesOrNo = isUsing ? "Yes" : "No";
 
-            service.SendUiEvent("UsingLocationService", siteName + " - " + onFarGround);
+            service.SendUiEvent("UsingLocationService", siteName + " - " + yesOrNo);
         }
 
         public static void SiteIsNearby(this IGoogleAnalytics service, string siteName)

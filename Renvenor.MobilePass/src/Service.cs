@@ -59,7 +59,7 @@ namespace Renvenor.MobilePass
 
             try
             {
-                var response = await this.smartServiceContext.Door.GetListAsync(cancellationToken, CustomHttpClient == null ? null : CustomHttpClient);
+                var response = await this.smartServiceContext.Door.GetListAsync(cancellationToken, CustomHttpClient);
 
                 //Send to analytics the Site List
                 if (firebaseAnalyticsService != null)

@@ -45,7 +45,7 @@ namespace Renvenor.MobilePass
 
         public IService GetClient(Uri uri)
         {
-            return this.GetClient(uri.OriginalString.ToString());
+            return this.GetClient(uri.OriginalString);
         }
 
         public IService GetClient(string name)

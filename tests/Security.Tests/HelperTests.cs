@@ -9,7 +9,7 @@ using Xunit;
 namespace Security.Tests
 {
     /// <summary>
-    /// Jobs 9 to 11: the services factory, the analytics helpers and the BLE helpers.
+    /// The services factory, the analytics helpers and the BLE helpers.
     /// </summary>
     public class HelperTests
     {

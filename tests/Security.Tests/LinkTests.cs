@@ -6,7 +6,7 @@ using Xunit;
 namespace Security.Tests
 {
     /// <summary>
-    /// Job 2: the activation link.
+    /// The activation link.
     /// </summary>
     public class LinkTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace Security.Tests
 {
     /// <summary>
-    /// Jobs 5 and 12: preference views and door rules.
+    /// Preference views and door rules.
     /// </summary>
     public class PreferenceTests
     {

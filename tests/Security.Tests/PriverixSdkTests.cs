@@ -44,7 +44,7 @@ namespace Security.Tests
 	}
 
 	/// <summary>
-	/// Jobs 13 to 18, through the binding's public members as an app calls them, on the stand-in
+	/// The SDK binding, through its public members as an app calls them, on the stand-in
 	/// of the Android runtime and of the SDK's Java side (stubs/Mono.Android, priverix.json).
 	/// </summary>
 	public class PriverixSdkTests

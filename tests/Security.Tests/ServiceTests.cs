@@ -20,7 +20,7 @@ namespace Security.Tests
     }
 
     /// <summary>
-    /// Jobs 1 to 8, through AppContext and Service as the app joins them, against the stand-in.
+    /// App set-up and the door service, through AppContext and Service as the app joins them, against the stand-in.
     /// </summary>
     [Collection("SmartService")]
     public class ServiceTests

@@ -6,8 +6,8 @@ namespace Renvenor.MobilePass.Core.BLE
     public class AesCryptographyService
     {
         private static byte[] iv = new byte[]{
-            165,165,165,165,
-            165,165,165,165,
+            0xA5,0xA5,0xA5,0xA5,
+            0xA5,0xA5,0xA5,0xA5,
             0x5A,0x5A,0x5A,0x5A,
             0x5A,0x5A,0x5A,0x5A};
 
