@@ -213,7 +213,7 @@ namespace Java.Interop
 		{
 			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
-			InstanceFields = new JniInstanceFields (this);
+			InstanceFields = new JniInstanceFields ();
 			StaticFields = new JniStaticFields (this);
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
@@ -231,13 +231,13 @@ namespace Java.Interop
 	/// <summary>A field is named "name.descriptor"; one never set reads as Java's default.</summary>
 	public sealed class JniInstanceFields
 	{
-		readonly JniPeerMembers members;
-
-		internal JniInstanceFields (JniPeerMembers members) => this.members = members;
+		internal JniInstanceFields ()
+		{
+		}
 
 		static Dictionary<string, object> Fields (IJavaPeerable self) => Jvm.Get (((IJavaObject) self).Handle).Fields;
 
-		static string Name (string encodedMember) => encodedMember.Substring (0, encodedMember.IndexOf ('.'));
+		internal static string Name (string encodedMember) => encodedMember.Substring (0, encodedMember.IndexOf ('.'));
 
 		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference (Jvm.Wrap (Fields (self).GetValueOrDefault (Name (encodedMember))));
 		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => Convert.ToBoolean (Fields (self).GetValueOrDefault (Name (encodedMember)));
@@ -257,14 +257,12 @@ namespace Java.Interop
 
 		Dictionary<string, object> Fields => Jvm.Class (members.JniPeerTypeName).Statics;
 
-		static string Name (string encodedMember) => encodedMember.Substring (0, encodedMember.IndexOf ('.'));
-
-		public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference (Jvm.Wrap (Fields.GetValueOrDefault (Name (encodedMember))));
-		public bool GetBooleanValue (string encodedMember) => Convert.ToBoolean (Fields.GetValueOrDefault (Name (encodedMember)));
-		public long GetInt64Value (string encodedMember) => Convert.ToInt64 (Fields.GetValueOrDefault (Name (encodedMember)));
-		public void SetValue (string encodedMember, JniObjectReference value) => Fields [Name (encodedMember)] = Jvm.Unwrap (Jvm.Get (value.Handle));
-		public void SetValue (string encodedMember, bool value) => Fields [Name (encodedMember)] = value;
-		public void SetValue (string encodedMember, long value) => Fields [Name (encodedMember)] = value;
+		public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference (Jvm.Wrap (Fields.GetValueOrDefault (JniInstanceFields.Name (encodedMember))));
+		public bool GetBooleanValue (string encodedMember) => Convert.ToBoolean (Fields.GetValueOrDefault (JniInstanceFields.Name (encodedMember)));
+		public long GetInt64Value (string encodedMember) => Convert.ToInt64 (Fields.GetValueOrDefault (JniInstanceFields.Name (encodedMember)));
+		public void SetValue (string encodedMember, JniObjectReference value) => Fields [JniInstanceFields.Name (encodedMember)] = Jvm.Unwrap (Jvm.Get (value.Handle));
+		public void SetValue (string encodedMember, bool value) => Fields [JniInstanceFields.Name (encodedMember)] = value;
+		public void SetValue (string encodedMember, long value) => Fields [JniInstanceFields.Name (encodedMember)] = value;
 	}
 
 	/// <summary>Calls go to the SDK stand-in by the object's class and "name.(signature)".</summary>
